@@ -29,18 +29,18 @@ namespace udpTest
 			// transMacToString is given only the position. The method consumes no bytes itself, so
 			// the six MAC bytes are stepped over by hand on the next line. Each transIpToString
 			// call below likewise needs the following pos += 4.
-			this.textBox_CANET410MacAdd.Text = MainForm.transMacToString(pos);
+			this.textBox_CANET410MacAdd.Text = this.transMacToString(pos);
 			pos += 6;
 			// The IP address, subnet mask, gateway and DNS server each take four bytes. Together
 			// with Id, IP type and MAC they make a 24-byte header, so channel 1 starts at offset +
 			// 24.
-			this.textBox_CANET410IpAdd.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410IpAdd.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410SubMask.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410SubMask.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410GateWay.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410GateWay.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410DnsServer1.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410DnsServer1.Text = this.transIpToString(pos);
 			pos += 4;
 			// Only a byte equal to exactly 1 checks the box. Zero and every other value leave it
 			// cleared. The byte is consumed either way, so pos stays aligned. The same rule
@@ -65,9 +65,9 @@ namespace udpTest
 			// take 96 bytes, so a channel block is 1 enable + 1 mode + 2 local port + 96 = 100
 			// bytes.
 			pos += 3;
-			this.textBox_CANET410Chan1Group1StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group1StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan1Group1StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group1StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			// Port comes before sPort in every group, and both are 2-byte little-endian values
 			// from 0 to 65535.
@@ -79,9 +79,9 @@ namespace udpTest
 			this.textBox_CANET410Chan1Group1sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan1Group2Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan1Group2StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group2StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan1Group2StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group2StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -91,9 +91,9 @@ namespace udpTest
 			this.textBox_CANET410Chan1Group2sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan1Group3Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan1Group3StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group3StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan1Group3StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group3StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -103,9 +103,9 @@ namespace udpTest
 			this.textBox_CANET410Chan1Group3sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan1Group4Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan1Group4StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group4StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan1Group4StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group4StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -115,9 +115,9 @@ namespace udpTest
 			this.textBox_CANET410Chan1Group4sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan1Group5Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan1Group5StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group5StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan1Group5StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group5StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -127,9 +127,9 @@ namespace udpTest
 			this.textBox_CANET410Chan1Group5sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan1Group6Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan1Group6StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group6StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan1Group6StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan1Group6StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -153,9 +153,9 @@ namespace udpTest
 			this.textBox_CANET410Chan2LPort.Text = value.ToString();
 			this.comboBox_CANET410Chan2Group1Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan2Group1StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group1StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan2Group1StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group1StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -165,9 +165,9 @@ namespace udpTest
 			this.textBox_CANET410Chan2Group1sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan2Group2Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan2Group2StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group2StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan2Group2StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group2StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -177,9 +177,9 @@ namespace udpTest
 			this.textBox_CANET410Chan2Group2sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan2Group3Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan2Group3StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group3StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan2Group3StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group3StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -189,9 +189,9 @@ namespace udpTest
 			this.textBox_CANET410Chan2Group3sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan2Group4Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan2Group4StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group4StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan2Group4StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group4StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -201,9 +201,9 @@ namespace udpTest
 			this.textBox_CANET410Chan2Group4sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan2Group5Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan2Group5StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group5StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan2Group5StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group5StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -213,9 +213,9 @@ namespace udpTest
 			this.textBox_CANET410Chan2Group5sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan2Group6Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan2Group6StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group6StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan2Group6StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan2Group6StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -237,9 +237,9 @@ namespace udpTest
 			this.textBox_CANET410Chan3LPort.Text = value.ToString();
 			this.comboBox_CANET410Chan3Group1Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan3Group1StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group1StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan3Group1StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group1StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -249,9 +249,9 @@ namespace udpTest
 			this.textBox_CANET410Chan3Group1sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan3Group2Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan3Group2StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group2StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan3Group2StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group2StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -261,9 +261,9 @@ namespace udpTest
 			this.textBox_CANET410Chan3Group2sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan3Group3Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan3Group3StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group3StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan3Group3StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group3StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -273,9 +273,9 @@ namespace udpTest
 			this.textBox_CANET410Chan3Group3sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan3Group4Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan3Group4StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group4StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan3Group4StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group4StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -285,9 +285,9 @@ namespace udpTest
 			this.textBox_CANET410Chan3Group4sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan3Group5Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan3Group5StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group5StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan3Group5StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group5StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -297,9 +297,9 @@ namespace udpTest
 			this.textBox_CANET410Chan3Group5sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan3Group6Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan3Group6StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group6StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan3Group6StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan3Group6StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -321,9 +321,9 @@ namespace udpTest
 			this.textBox_CANET410Chan4LPort.Text = value.ToString();
 			this.comboBox_CANET410Chan4Group1Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan4Group1StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group1StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan4Group1StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group1StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -333,9 +333,9 @@ namespace udpTest
 			this.textBox_CANET410Chan4Group1sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan4Group2Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan4Group2StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group2StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan4Group2StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group2StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -345,9 +345,9 @@ namespace udpTest
 			this.textBox_CANET410Chan4Group2sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan4Group3Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan4Group3StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group3StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan4Group3StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group3StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -357,9 +357,9 @@ namespace udpTest
 			this.textBox_CANET410Chan4Group3sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan4Group4Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan4Group4StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group4StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan4Group4StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group4StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -369,9 +369,9 @@ namespace udpTest
 			this.textBox_CANET410Chan4Group4sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan4Group5Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan4Group5StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group5StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan4Group5StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group5StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);
@@ -381,9 +381,9 @@ namespace udpTest
 			this.textBox_CANET410Chan4Group5sPort.Text = value.ToString();
 			this.comboBox_CANET410Chan4Group6Type.SelectedIndex = (int)this.receiveBuffer[pos++];
 			pos += 3;
-			this.textBox_CANET410Chan4Group6StartIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group6StartIP.Text = this.transIpToString(pos);
 			pos += 4;
-			this.textBox_CANET410Chan4Group6StopIP.Text = MainForm.transIpToString(pos);
+			this.textBox_CANET410Chan4Group6StopIP.Text = this.transIpToString(pos);
 			pos += 4;
 			value = (uint)this.receiveBuffer[pos++];
 			value |= (uint)((uint)this.receiveBuffer[pos++] << 8);

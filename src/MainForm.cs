@@ -449,7 +449,8 @@ namespace udpTest
 
 		/// <summary>
 		/// Polls sendFlag with no sleep. When the flag is 1, it sends the first sendCount bytes of
-		/// sendBuffer as a broadcast to SEND_PORT. sendCount must be between 0 and 65536, or SendTo
+		/// sendBuffer as a broadcast to SEND_PORT, or to the address in the environment variable
+		/// UDPTEST_TARGET_IP when that is set. sendCount must be between 0 and 65536, or SendTo
 		/// throws and ends this thread.
 		/// </summary>
 		private void sendMsg()
@@ -463,7 +464,8 @@ namespace udpTest
 					// however, may already hold the newer bytes by then.
 					sendFlag=0;
 
-					EndPoint remotePoint = new IPEndPoint(IPAddress.Broadcast, SEND_PORT);						//设置地址为广播地址
+					string targetIp = Environment.GetEnvironmentVariable("UDPTEST_TARGET_IP");
+					EndPoint remotePoint = new IPEndPoint(targetIp == null ? IPAddress.Broadcast : IPAddress.Parse(targetIp), SEND_PORT);						//设置地址为广播地址
 					udpSocket.SendTo(sendBuffer, sendCount, SocketFlags.None, remotePoint);
 				}
 			}
