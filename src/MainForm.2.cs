@@ -469,26 +469,27 @@ namespace udpTest
 		void ComboBox_DeviceModeSelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Exactly one device tab is attached at a time; setting Parent to null removes a page
-			// from the tab control without disposing it. An index outside 0-2 leaves the tabs
-			// unchanged.
+			// from the tab control without disposing it. The other pages are removed first, so the
+			// page attached into the empty tab control becomes its selected, shown page. An index
+			// outside 0-2 leaves the tabs unchanged.
 			switch(comboBox_DeviceMode.SelectedIndex)
 			{
 				case 0: 
-					tabPage_TCP232110.Parent = tabControl1;
 					tabPage_CANET210.Parent = null;
 					tabPage_CANET410.Parent = null;
+					tabPage_TCP232110.Parent = tabControl1;
 					break;
 					
 				case 1:
-					tabPage_CANET210.Parent = tabControl1;
 					tabPage_TCP232110.Parent = null;
 					tabPage_CANET410.Parent = null;
+					tabPage_CANET210.Parent = tabControl1;
 					break;
 					
 				case 2:
-					tabPage_CANET410.Parent = tabControl1;
 					tabPage_TCP232110.Parent = null;
-					tabPage_CANET210.Parent = null;					
+					tabPage_CANET210.Parent = null;
+					tabPage_CANET410.Parent = tabControl1;					
 					break;
 			}
 

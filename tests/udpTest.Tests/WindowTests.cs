@@ -44,6 +44,7 @@ namespace udpTest.Tests
 				host.Do(() => host.Get<ComboBox>("comboBox_DeviceMode").SelectedIndex = i);
 				Assert.Single(tabs.TabPages);
 				Assert.Same(host.Get<TabPage>(pages[i]), tabs.TabPages[0]);
+				Assert.True(tabs.TabPages[0].Visible);
 			}
 		}
 
