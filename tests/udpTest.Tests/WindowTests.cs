@@ -72,7 +72,7 @@ namespace udpTest.Tests
 				ComboBox group1 = Chan<ComboBox>("comboBox", c, "Group1Type");
 				ComboBox group6 = Chan<ComboBox>("comboBox", c, "Group6Type");
 
-				host.Do(() => { mode.SelectedIndex = 1; group1.SelectedIndex = 2; });
+				host.Do(() => { enable.Checked = true; mode.SelectedIndex = 1; group1.SelectedIndex = 2; });
 				Assert.False(localPort.Enabled);
 				Assert.True(group1.Enabled && group6.Enabled);
 				host.Do(() => mode.SelectedIndex = 2);
@@ -136,6 +136,8 @@ namespace udpTest.Tests
 		[Fact]
 		public void LeavingALocalPortRejects10006AndDuplicates()
 		{
+			for (int c = 1; c <= 4; c++)
+				host.Do(() => { Chan<ComboBox>("comboBox", c, "Mode").SelectedIndex = 0; Chan<TextBox>("textBox", c, "LPort").Text = (5000 + c).ToString(); });
 			for (int c = 1; c <= 4; c++)
 			{
 				TextBox port = Chan<TextBox>("textBox", c, "LPort");
