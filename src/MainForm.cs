@@ -465,7 +465,7 @@ namespace udpTest
 					sendFlag=0;
 
 					string targetIp = Environment.GetEnvironmentVariable("UDPTEST_TARGET_IP");
-					EndPoint remotePoint = new IPEndPoint(targetIp == null ? IPAddress.Broadcast : IPAddress.Parse(targetIp), SEND_PORT);						//设置地址为广播地址
+					EndPoint remotePoint = new IPEndPoint(targetIp == null ? IPAddress.Broadcast : IPAddress.Parse(targetIp), SEND_PORT);						//设置地址为广播地址，或 UDPTEST_TARGET_IP 所设的地址
 					udpSocket.SendTo(sendBuffer, sendCount, SocketFlags.None, remotePoint);
 				}
 			}

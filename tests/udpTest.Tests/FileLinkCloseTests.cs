@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -21,23 +20,12 @@ namespace udpTest.Tests
 			Directory.CreateDirectory(folder);
 		}
 
-		private TextBox Box(string name)
-		{
-			return host.Get<TextBox>("textBox_CANET410" + name);
-		}
-
-		private List<string> Click(string button, string file)
-		{
-			host.FileAnswer = file;
-			return host.Do(() => host.Get<Button>("button_CANET410" + button).PerformClick());
-		}
-
 		[Fact]
 		public void SaveWritesTheLengthThenTheSettings()
 		{
 			string file = Path.Combine(folder, "saved.cfg");
-			host.Do(() => { Box("Id").Text = "42"; Box("Chan2LPort").Text = "5555"; });
-			Assert.Equal(new[] { file }, Click("SaveCfg", file));
+			host.Do(() => { host.Box("Id").Text = "42"; host.Box("Chan2LPort").Text = "5555"; });
+			Assert.Equal(new[] { file }, host.Click("SaveCfg", file));
 			byte[] bytes = File.ReadAllBytes(file);
 			Assert.Equal(506, bytes.Length);
 			Assert.Equal(new byte[] { 1, 250, 42 }, new[] { bytes[0], bytes[1], bytes[2] });
@@ -48,12 +36,12 @@ namespace udpTest.Tests
 		public void LoadPutsTheSavedSettingsBack()
 		{
 			string file = Path.Combine(folder, "load.cfg");
-			host.Do(() => { Box("Id").Text = "17"; Box("Chan4Group3Port").Text = "6100"; host.Get<ComboBox>("comboBox_CANET410IpType").SelectedIndex = 1; });
-			Click("SaveCfg", file);
-			host.Do(() => { Box("Id").Text = "3"; Box("Chan4Group3Port").Text = "1"; host.Get<ComboBox>("comboBox_CANET410IpType").SelectedIndex = 0; });
-			Assert.Empty(Click("ReadCfg", file));
-			Assert.Equal("17", Box("Id").Text);
-			Assert.Equal("6100", Box("Chan4Group3Port").Text);
+			host.Do(() => { host.Box("Id").Text = "17"; host.Box("Chan4Group3Port").Text = "6100"; host.Get<ComboBox>("comboBox_CANET410IpType").SelectedIndex = 1; });
+			host.Click("SaveCfg", file);
+			host.Do(() => { host.Box("Id").Text = "3"; host.Box("Chan4Group3Port").Text = "1"; host.Get<ComboBox>("comboBox_CANET410IpType").SelectedIndex = 0; });
+			Assert.Empty(host.Click("ReadCfg", file));
+			Assert.Equal("17", host.Box("Id").Text);
+			Assert.Equal("6100", host.Box("Chan4Group3Port").Text);
 			Assert.Equal(1, host.Get<ComboBox>("comboBox_CANET410IpType").SelectedIndex);
 			host.Do(() => host.Get<ComboBox>("comboBox_CANET410IpType").SelectedIndex = 0);
 		}
@@ -61,11 +49,11 @@ namespace udpTest.Tests
 		[Fact]
 		public void CancelledDialogsWriteAndChangeNothing()
 		{
-			host.Do(() => Box("Id").Text = "5");
-			Assert.Empty(Click("SaveCfg", null));
+			host.Do(() => host.Box("Id").Text = "5");
+			Assert.Empty(host.Click("SaveCfg", null));
 			Assert.False(File.Exists(Path.Combine(Application.StartupPath, "config1.cfg")));
-			Assert.Empty(Click("ReadCfg", null));
-			Assert.Equal("5", Box("Id").Text);
+			Assert.Empty(host.Click("ReadCfg", null));
+			Assert.Equal("5", host.Box("Id").Text);
 		}
 
 		[Fact]

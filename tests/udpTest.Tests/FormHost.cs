@@ -103,6 +103,19 @@ namespace udpTest.Tests
 			}));
 		}
 
+		/// <summary>A CANET-410 text box by the part of its name after "textBox_CANET410".</summary>
+		public TextBox Box(string name)
+		{
+			return Get<TextBox>("textBox_CANET410" + name);
+		}
+
+		/// <summary>Clicks a CANET-410 button; a file dialog it opens is answered with file (null cancels).</summary>
+		public List<string> Click(string button, string file = null)
+		{
+			FileAnswer = file;
+			return Do(() => Get<Button>("button_CANET410" + button).PerformClick());
+		}
+
 		/// <summary>Raises a protected On... event method of a control, as a user's action does.</summary>
 		public static void Raise(Control control, string method, EventArgs args)
 		{

@@ -40,27 +40,17 @@ namespace udpTest.Tests
 			units = host.Get<ListBox>("listBox_CANET410");
 		}
 
-		private List<string> Click(string button)
-		{
-			return host.Do(() => host.Get<Button>("button_CANET410" + button).PerformClick());
-		}
-
-		private TextBox Box(string name)
-		{
-			return host.Get<TextBox>("textBox_CANET410" + name);
-		}
-
 		/// <summary>Searches and selects the unit with the given number.</summary>
 		private void Select(int unit)
 		{
-			Assert.Empty(Click("Search"));
+			Assert.Empty(host.Click("Search"));
 			host.Do(() => units.SelectedIndex = unit - 1);
 		}
 
 		[Fact]
 		public void SearchListsEveryUnit()
 		{
-			Assert.Empty(Click("Search"));
+			Assert.Empty(host.Click("Search"));
 			Assert.Equal(2, units.Items.Count);
 			string first = units.Items[0].ToString();
 			Assert.StartsWith("02:00:00:00:00:01", first);
@@ -74,71 +64,71 @@ namespace udpTest.Tests
 		public void GetFillsTheFormFromTheSelectedUnit()
 		{
 			Select(2);
-			Assert.Empty(Click("Get"));
-			Assert.Equal("02:00:00:00:00:02", Box("MacAdd").Text);
-			Assert.Equal("192.168.0.102", Box("IpAdd").Text);
-			Assert.Equal("4003", Box("Chan3LPort").Text);
-			Assert.Equal("8002", Box("Chan4Group6sPort").Text);
-			Assert.Equal("1FFFFFFF", Box("Chan4CanExtendStop").Text);
+			Assert.Empty(host.Click("Get"));
+			Assert.Equal("02:00:00:00:00:02", host.Box("MacAdd").Text);
+			Assert.Equal("192.168.0.102", host.Box("IpAdd").Text);
+			Assert.Equal("4003", host.Box("Chan3LPort").Text);
+			Assert.Equal("8002", host.Box("Chan4Group6sPort").Text);
+			Assert.Equal("1FFFFFFF", host.Box("Chan4CanExtendStop").Text);
 		}
 
 		/// <summary>Configures unit 1 with changed fields; returns what Configure showed.</summary>
 		private List<string> ConfigureUnit1()
 		{
 			Select(1);
-			Assert.Empty(Click("Get"));
+			Assert.Empty(host.Click("Get"));
 			host.Do(() =>
 			{
-				Box("Id").Text = "9";
-				Box("Chan2LPort").Text = "4100";
+				host.Box("Id").Text = "9";
+				host.Box("Chan2LPort").Text = "4100";
 				host.Get<ComboBox>("comboBox_CANET410Chan3Mode").SelectedIndex = 2;
 				host.Get<ComboBox>("comboBox_CANET410Chan3Group2Type").SelectedIndex = 1;
-				Box("Chan3Group2StartIP").Text = "10.1.2.3";
-				Box("Chan4CanBaud").Text = "250000";
+				host.Box("Chan3Group2StartIP").Text = "10.1.2.3";
+				host.Box("Chan4CanBaud").Text = "250000";
 			});
-			return Click("Cfg");
+			return host.Click("Cfg");
 		}
 
 		[Fact]
 		public void ConfigureSendsTheFormToTheUnit()
 		{
 			Assert.Equal(new[] { "配置设备成功" }, ConfigureUnit1());
-			host.Do(() => { Box("Id").Text = "0"; Box("Chan2LPort").Text = "0"; Box("Chan3Group2StartIP").Text = "0.0.0.0"; Box("Chan4CanBaud").Text = "0"; });
-			Assert.Empty(Click("Get"));
-			Assert.Equal("9", Box("Id").Text);
-			Assert.Equal("4100", Box("Chan2LPort").Text);
+			host.Do(() => { host.Box("Id").Text = "0"; host.Box("Chan2LPort").Text = "0"; host.Box("Chan3Group2StartIP").Text = "0.0.0.0"; host.Box("Chan4CanBaud").Text = "0"; });
+			Assert.Empty(host.Click("Get"));
+			Assert.Equal("9", host.Box("Id").Text);
+			Assert.Equal("4100", host.Box("Chan2LPort").Text);
 			Assert.Equal(2, host.Get<ComboBox>("comboBox_CANET410Chan3Mode").SelectedIndex);
 			Assert.Equal(1, host.Get<ComboBox>("comboBox_CANET410Chan3Group2Type").SelectedIndex);
-			Assert.Equal("10.1.2.3", Box("Chan3Group2StartIP").Text);
-			Assert.Equal("250000", Box("Chan4CanBaud").Text);
+			Assert.Equal("10.1.2.3", host.Box("Chan3Group2StartIP").Text);
+			Assert.Equal("250000", host.Box("Chan4CanBaud").Text);
 		}
 
 		[Fact]
 		public void ResetAnswersForTheSelectedUnit()
 		{
 			Select(1);
-			Assert.Equal(new[] { "复位设备成功" }, Click("Reset"));
+			Assert.Equal(new[] { "复位设备成功" }, host.Click("Reset"));
 		}
 
 		[Fact]
 		public void RestoreFactoryUndoesAConfiguration()
 		{
 			ConfigureUnit1();
-			Assert.Equal(new[] { "恢复出厂设置成功" }, Click("Recover"));
-			Assert.Empty(Click("Get"));
-			Assert.Equal("1", Box("Id").Text);
-			Assert.Equal("4002", Box("Chan2LPort").Text);
+			Assert.Equal(new[] { "恢复出厂设置成功" }, host.Click("Recover"));
+			Assert.Empty(host.Click("Get"));
+			Assert.Equal("1", host.Box("Id").Text);
+			Assert.Equal("4002", host.Box("Chan2LPort").Text);
 			Assert.Equal(0, host.Get<ComboBox>("comboBox_CANET410Chan3Mode").SelectedIndex);
-			Assert.Equal("500000", Box("Chan4CanBaud").Text);
+			Assert.Equal("500000", host.Box("Chan4CanBaud").Text);
 		}
 
 		[Fact]
 		public void EveryUnitJobNeedsASelectedUnit()
 		{
-			Assert.Empty(Click("Search"));
+			Assert.Empty(host.Click("Search"));
 			host.Do(() => units.ClearSelected());
 			foreach (string button in new[] { "Get", "Cfg", "Reset", "Recover" })
-				Assert.Equal(new[] { "未选中设备" }, Click(button));
+				Assert.Equal(new[] { "未选中设备" }, host.Click(button));
 		}
 
 		[Fact]
@@ -146,10 +136,10 @@ namespace udpTest.Tests
 		{
 			// A unit that was listed but no longer answers.
 			host.Do(() => units.SelectedIndex = units.Items.Add("02:00:00:00:00:09    192.168.0.109    Unit 9     0      50"));
-			Assert.Equal(new[] { "获取参数失败，请重试" }, Click("Get"));
-			Assert.Equal(new[] { "配置设备失败，请重试" }, Click("Cfg"));
-			Assert.Equal(new[] { "复位设备失败，请重试" }, Click("Reset"));
-			Assert.Equal(new[] { "恢复出厂设置失败，请重试" }, Click("Recover"));
+			Assert.Equal(new[] { "获取参数失败，请重试" }, host.Click("Get"));
+			Assert.Equal(new[] { "配置设备失败，请重试" }, host.Click("Cfg"));
+			Assert.Equal(new[] { "复位设备失败，请重试" }, host.Click("Reset"));
+			Assert.Equal(new[] { "恢复出厂设置失败，请重试" }, host.Click("Recover"));
 		}
 	}
 }
