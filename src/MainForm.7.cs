@@ -17,6 +17,9 @@ namespace udpTest
 		/// </summary>
 		private void Button_CANET410SaveCfgClick(object sender, EventArgs e)
 		{
+			// sendBuffer is used as scratch here: its frame header (bytes 0..11) is kept aside and put back at the end for later frames.
+			byte[] frameHeader = new byte[12];
+			Array.Copy(sendBuffer, frameHeader, 12);
 			// Passing 2 leaves sendBuffer[0] and sendBuffer[1] to be filled with the length below.
 			// The returned len is the total byte count written to the file, header included.
 			int len = loadCANET410CfgToBuffer(2);
@@ -56,6 +59,7 @@ namespace udpTest
 				
 				MessageBox.Show(saveFileDialog_CANET410.FileName, "保存配置成功!");
 			}
+			Array.Copy(frameHeader, sendBuffer, 12);
 		}
 		
 

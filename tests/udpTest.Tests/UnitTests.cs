@@ -61,6 +61,19 @@ namespace udpTest.Tests
 		}
 
 		[Fact]
+		public void SearchStillListsEveryUnitAfterASave()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "udpTest-" + Guid.NewGuid().ToString("N") + ".cfg");
+			foreach (string answer in new[] { file, null })
+			{
+				host.Click("SaveCfg", answer);
+				Assert.Empty(host.Click("Search"));
+				Assert.Equal(2, units.Items.Count);
+			}
+			File.Delete(file);
+		}
+
+		[Fact]
 		public void GetFillsTheFormFromTheSelectedUnit()
 		{
 			Select(2);
