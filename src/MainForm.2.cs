@@ -284,12 +284,21 @@ namespace udpTest
 		{
 			UInt16 port1=0,port2=0,port3=0,port4=0;
 			
-			// Convert.ToUInt16 throws on empty, non-numeric or out-of-range text (above 65535),
-			// and this handler has no catch. Every box is parsed, including disabled ones.
-			port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
-			port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
-			port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
-			port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+			// Convert.ToUInt16 throws on empty, non-numeric or out-of-range text (above 65535); the
+			// box left is then reset to its default. Every box is parsed, including disabled ones.
+			try
+			{
+				port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
+				port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
+				port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
+				port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+			}
+			catch(Exception)
+			{
+				MessageBox.Show("端口号必须是0~65535之间的数字！","ERROR");
+				textBox_CANET410Chan1LPort.Text = "5001";
+				return;
+			}
 			
 			// Port 10006 is reserved for the configuration traffic itself. The early return skips
 			// the duplicate checks, because the box has already been reset to its default 5001.
@@ -339,10 +348,19 @@ namespace udpTest
 		{
 			UInt16 port1=0,port2=0,port3=0,port4=0;
 			
-			port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
-			port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
-			port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
-			port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+			try
+			{
+				port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
+				port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
+				port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
+				port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+			}
+			catch(Exception)
+			{
+				MessageBox.Show("端口号必须是0~65535之间的数字！","ERROR");
+				textBox_CANET410Chan2LPort.Text = "5002";
+				return;
+			}
 			
 			// Same rules as channel 1: the reserved port resets the box to 5002 and returns before
 			// the duplicate checks.
@@ -383,10 +401,19 @@ namespace udpTest
 		{
 			UInt16 port1=0,port2=0,port3=0,port4=0;
 			
-			port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
-			port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
-			port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
-			port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+			try
+			{
+				port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
+				port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
+				port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
+				port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+			}
+			catch(Exception)
+			{
+				MessageBox.Show("端口号必须是0~65535之间的数字！","ERROR");
+				textBox_CANET410Chan3LPort.Text = "5003";
+				return;
+			}
 			
 			// Same rules as channel 1, with default 5003.
 			if(port3 == 10006)
@@ -426,10 +453,19 @@ namespace udpTest
 		{
 			UInt16 port1=0,port2=0,port3=0,port4=0;
 			
-			port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
-			port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
-			port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
-			port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+			try
+			{
+				port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
+				port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
+				port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
+				port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+			}
+			catch(Exception)
+			{
+				MessageBox.Show("端口号必须是0~65535之间的数字！","ERROR");
+				textBox_CANET410Chan4LPort.Text = "5004";
+				return;
+			}
 			
 			// Same rules as channel 1, with default 5004.
 			if(port4 == 10006)
@@ -668,8 +704,17 @@ namespace udpTest
 					sendBuffer[20] = (byte)MyTool.HexStringToUint(result[5]);
 
 					// The loader writes the settings starting at index 21 and returns the index
-					// one past the last byte written, which becomes the send length.
-					sendCount = loadCANET410CfgToBuffer(21);
+					// one past the last byte written, which becomes the send length. Text that does
+					// not convert stops the configuration before anything is sent.
+					try
+					{
+						sendCount = loadCANET410CfgToBuffer(21);
+					}
+					catch(Exception)
+					{
+						MessageBox.Show("参数格式错误，请检查后重试","ERROR");
+						return;
+					}
 					
 					// 帧长
 					sendBuffer[12] = (byte)((sendCount-21+1+6)/256);

@@ -21,8 +21,19 @@ namespace udpTest
 			byte[] frameHeader = new byte[12];
 			Array.Copy(sendBuffer, frameHeader, 12);
 			// Passing 2 leaves sendBuffer[0] and sendBuffer[1] to be filled with the length below.
-			// The returned len is the total byte count written to the file, header included.
-			int len = loadCANET410CfgToBuffer(2);
+			// The returned len is the total byte count written to the file, header included. Text
+			// that does not convert stops the save, and the frame header is put back.
+			int len;
+			try
+			{
+				len = loadCANET410CfgToBuffer(2);
+			}
+			catch(Exception)
+			{
+				Array.Copy(frameHeader, sendBuffer, 12);
+				MessageBox.Show("参数格式错误，请检查后重试","ERROR");
+				return;
+			}
 			// 高位在前
 			sendBuffer[0] = checked((byte)(len / 256));
 			sendBuffer[1] = checked((byte)(len % 256));
@@ -80,15 +91,13 @@ namespace udpTest
 				string path = openFileDialog_CANET410.FileName;
 				// FileMode.Open throws if the file has been removed since it was chosen.
 				BinaryReader inBinaryReader = new BinaryReader(new FileStream(path, FileMode.Open));
-				// The header is read big-endian, high byte first, to match the save order. A file
-				// shorter than two bytes throws EndOfStreamException here, outside the try block
-				// below.
-				byte len_hi = inBinaryReader.ReadByte();
-				byte len_lo = inBinaryReader.ReadByte();
-				// Example: header bytes 1 and 44 give len = 300, so 298 settings bytes follow.
-				int len = (int)len_hi * 256 + (int)len_lo;
 				try
 				{
+					// The header is read big-endian, high byte first, to match the save order.
+					byte len_hi = inBinaryReader.ReadByte();
+					byte len_lo = inBinaryReader.ReadByte();
+					// Example: header bytes 1 and 44 give len = 300, so 298 settings bytes follow.
+					int len = (int)len_hi * 256 + (int)len_lo;
 					// Reads len - 2 bytes because the stored length includes its own two bytes.
 					// receiveBuffer[0] receives the byte at file offset 2. A stored length below 3
 					// reads nothing.
@@ -102,10 +111,13 @@ namespace udpTest
 				}
 				catch(EndOfStreamException ex)
 				{
+					// A file shorter than its header or its stored length leaves the form as it
+					// was.
 					System.Diagnostics.Debug.WriteLine(ex);
+					inBinaryReader.Close();
+					MessageBox.Show("配置文件不完整，读取失败","ERROR");
+					return;
 				}
-				// Runs even after a short read, so the form shows whatever receiveBuffer holds at
-				// that point.
 				refreshCANET410Form(0);
 				// Closes the reader and its FileStream after the form refresh.
 				inBinaryReader.Close();

@@ -314,18 +314,19 @@ namespace udpTest
 
 		/// <summary>
 		/// These fields are shared between the UI thread and the worker threads without locking.
-		/// Flags are plain ints, and each field is read in a polling loop.
+		/// Flags and counts are volatile, so a thread that sees a flag set also sees the buffer
+		/// and count written before it, and each field is read in a polling loop.
 		/// </summary>
-		public int sendFlag=0;
+		public volatile int sendFlag=0;
 		/// <summary>
 		/// 65536 bytes matches the receive side. sendCount must never exceed this length.
 		/// </summary>
 		public Byte[] sendBuffer=new Byte[65536];
-		public int sendCount=0;
+		public volatile int sendCount=0;
 
-		public int receiveFlag = 0;
+		public volatile int receiveFlag = 0;
 		public Byte[] receiveBuffer = new Byte[65536];
-		public int receiveCount = 0;
+		public volatile int receiveCount = 0;
 
 		/// <summary>
 		/// The devices listen on 10006, and this tool listens on 10007. Both ends must agree on

@@ -15,7 +15,7 @@ namespace udpTest
         {
             UInt32 temp = 0;
             char[] chars = hexSting.ToCharArray();
-            for (byte n = 0; n < chars.Length; n++)
+            for (int n = 0; n < chars.Length; n++)
             {
                 if (chars[n] >= '0' && chars[n] <= '9')
                 {
@@ -39,7 +39,7 @@ namespace udpTest
         {
             UInt64 temp = 0;
             char[] chars = hexSting.ToCharArray();
-            for (byte n = 0; n < chars.Length; n++)
+            for (int n = 0; n < chars.Length; n++)
             {
                 if (chars[n] >= '0' && chars[n] <= '9')
                 {

@@ -24,12 +24,15 @@ namespace udpTest.Tests
 		public void SaveWritesTheLengthThenTheSettings()
 		{
 			string file = Path.Combine(folder, "saved.cfg");
-			host.Do(() => { host.Box("Id").Text = "42"; host.Box("Chan2LPort").Text = "5555"; });
+			// A CAN ID of more than 255 characters (leading zeros) still converts.
+			host.Do(() => { host.Box("Id").Text = "42"; host.Box("Chan2LPort").Text = "5555"; host.Box("Chan1CanStandStart").Text = new string('0', 300) + "7FF"; });
 			Assert.Equal(new[] { file }, host.Click("SaveCfg", file));
+			host.Do(() => host.Box("Chan1CanStandStart").Text = "0000");
 			byte[] bytes = File.ReadAllBytes(file);
 			Assert.Equal(506, bytes.Length);
 			Assert.Equal(new byte[] { 1, 250, 42 }, new[] { bytes[0], bytes[1], bytes[2] });
 			Assert.Equal(5555, bytes[2 + 126] | bytes[2 + 127] << 8);
+			Assert.Equal(0x7FF, bytes[2 + 432] | bytes[2 + 433] << 8);
 		}
 
 		[Fact]

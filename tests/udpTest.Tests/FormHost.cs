@@ -91,16 +91,18 @@ namespace udpTest.Tests
 			return (T)typeof(MainForm).GetField(name, Private | BindingFlags.Public).GetValue(Form);
 		}
 
-		/// <summary>Runs the action on the UI thread and returns the messages it showed.</summary>
+		/// <summary>Runs the action on the UI thread and returns the messages it showed; fails if it hangs.</summary>
 		public List<string> Do(Action action)
 		{
-			return (List<string>)Form.Invoke(new Func<List<string>>(() =>
+			IAsyncResult call = Form.BeginInvoke(new Func<List<string>>(() =>
 			{
 				Messages.Clear();
 				action();
 				Application.DoEvents();
 				return new List<string>(Messages);
 			}));
+			Assert.True(call.AsyncWaitHandle.WaitOne(30000), "the window stopped answering");
+			return (List<string>)Form.EndInvoke(call);
 		}
 
 		/// <summary>A CANET-410 text box by the part of its name after "textBox_CANET410".</summary>

@@ -74,6 +74,21 @@ namespace udpTest.Tests
 		}
 
 		[Fact]
+		public void ConfigureAndSaveRefuseTextThatIsNoNumber()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "udpTest-" + Guid.NewGuid().ToString("N") + ".cfg");
+			Select(1);
+			host.Do(() => host.Box("IpAdd").Text = "192.168.0.300");
+			Assert.Equal(new[] { "参数格式错误，请检查后重试" }, host.Click("Cfg"));
+			Assert.Equal(new[] { "参数格式错误，请检查后重试" }, host.Click("SaveCfg", file));
+			Assert.False(File.Exists(file));
+			host.Do(() => host.Box("IpAdd").Text = "192.168.0.178");
+			// The failed save leaves the frame header whole, so the units still answer.
+			Assert.Empty(host.Click("Search"));
+			Assert.Equal(2, units.Items.Count);
+		}
+
+		[Fact]
 		public void GetFillsTheFormFromTheSelectedUnit()
 		{
 			Select(2);

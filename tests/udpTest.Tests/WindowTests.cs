@@ -134,7 +134,7 @@ namespace udpTest.Tests
 		}
 
 		[Fact]
-		public void LeavingALocalPortRejects10006AndDuplicates()
+		public void LeavingALocalPortRejects10006DuplicatesAndNonNumbers()
 		{
 			for (int c = 1; c <= 4; c++)
 				host.Do(() => { Chan<ComboBox>("comboBox", c, "Mode").SelectedIndex = 0; Chan<TextBox>("textBox", c, "LPort").Text = (5000 + c).ToString(); });
@@ -149,6 +149,8 @@ namespace udpTest.Tests
 				Assert.Equal(new[] { "端口10006已经被软件配置占用，请输入其他端口" }, host.Do(() => { port.Text = "10006"; leave(); }));
 				Assert.Equal(own, port.Text);
 				Assert.Equal(new[] { "四个本地端口号不能相同！" }, host.Do(() => { port.Text = otherPort; leave(); }));
+				Assert.Equal(own, port.Text);
+				Assert.Equal(new[] { "端口号必须是0~65535之间的数字！" }, host.Do(() => { port.Text = ""; leave(); }));
 				Assert.Equal(own, port.Text);
 				Assert.Empty(host.Do(() => { port.Text = "6000"; leave(); }));
 				Assert.Equal("6000", port.Text);
