@@ -7,7 +7,7 @@ using Xunit;
 
 namespace udpTest.Tests
 {
-	/// <summary>Jobs 8, 9 and 12: settings files and the vendor link.</summary>
+	/// <summary>Settings files and the vendor link.</summary>
 	[Collection("form")]
 	public class FileAndLinkTests
 	{
@@ -74,7 +74,7 @@ namespace udpTest.Tests
 		}
 	}
 
-	/// <summary>Job 13, in a child process of its own, since closing ends the process.</summary>
+	/// <summary>Closing the window, in a child process of its own, since closing ends the process.</summary>
 	public class CloseTests
 	{
 		[Fact]

@@ -27,7 +27,7 @@ namespace udpTest.Tests
 		}
 	}
 
-	/// <summary>Jobs 3 to 7: search, get, configure, reset and restore factory against the stand-in's two units.</summary>
+	/// <summary>Search, get, configure, reset and restore factory against the stand-in's two units.</summary>
 	[Collection("form")]
 	public class UnitTests : IClassFixture<StandIn>
 	{
@@ -151,7 +151,7 @@ namespace udpTest.Tests
 		}
 
 		[Fact]
-		public void EveryUnitJobNeedsASelectedUnit()
+		public void EveryUnitCommandNeedsASelectedUnit()
 		{
 			Assert.Empty(host.Click("Search"));
 			host.Do(() => units.ClearSelected());
@@ -160,7 +160,7 @@ namespace udpTest.Tests
 		}
 
 		[Fact]
-		public void EveryUnitJobFailsWithoutAnAnswer()
+		public void EveryUnitCommandFailsWithoutAnAnswer()
 		{
 			// A unit that was listed but no longer answers.
 			host.Do(() => units.SelectedIndex = units.Items.Add("02:00:00:00:00:09    192.168.0.109    Unit 9     0      50"));

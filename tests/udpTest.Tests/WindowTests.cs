@@ -6,7 +6,7 @@ using Xunit;
 
 namespace udpTest.Tests
 {
-	/// <summary>Jobs 1, 2, 10 and 11: the window, the device pages, the field rules and the local-port check.</summary>
+	/// <summary>The window, the device pages, the field rules and the local-port check.</summary>
 	[Collection("form")]
 	public class WindowTests
 	{
