@@ -565,11 +565,11 @@ namespace udpTest
 			// Each device reply is a fixed 33-byte record, so the count is truncated. For example,
 			// 99 bytes gives 3 entries and 100 bytes still gives 3, with the trailing partial
 			// record dropped.
-			int  a = (int)receiveCount/33;
+			int deviceCount = receiveCount/33;
 			listBox_CANET410.Items.Clear();
 			byte[] btIP = new byte[33];
 			
-			for(int j = 0;j < a;j++)
+			for(int j = 0;j < deviceCount;j++)
 			{
 				//ip取出来		        
 				for(int i = 0;i < 33;i++)

@@ -83,14 +83,14 @@ namespace udpTest
 		}
 		private void getIpFromString(int off, String str){
 			char[] temp = {'.'};
-			String[] mact = str.Split(temp);
-			if(mact.Length != 4) return;
+			String[] ipParts = str.Split(temp);
+			if(ipParts.Length != 4) return;
 			
 			// Convert.ToByte parses decimal and throws on values above 255.
-			sendBuffer[off + 0] = Convert.ToByte(mact[0]);
-			sendBuffer[off + 1] = Convert.ToByte(mact[1]);
-			sendBuffer[off + 2] = Convert.ToByte(mact[2]);
-			sendBuffer[off + 3] = Convert.ToByte(mact[3]);
+			sendBuffer[off + 0] = Convert.ToByte(ipParts[0]);
+			sendBuffer[off + 1] = Convert.ToByte(ipParts[1]);
+			sendBuffer[off + 2] = Convert.ToByte(ipParts[2]);
+			sendBuffer[off + 3] = Convert.ToByte(ipParts[3]);
 			
 		}
 		//endregion

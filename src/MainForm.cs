@@ -18,8 +18,8 @@ namespace udpTest
 		/// 发送数据时使用的端口.
 		/// </summary>
 		public Socket udpSocket;
-		private Thread t1 = null;
-		private Thread t2 = null;
+		private Thread sendThread = null;
+		private Thread receiveThread = null;
 		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.TabPage tabPage_TCP232110;
 		private System.Windows.Forms.TabPage tabPage_CANET210;
@@ -441,11 +441,11 @@ namespace udpTest
 		/// </summary>
 		private void createSendReceiveThread()
 		{		
-			t1 = new Thread(new ThreadStart(sendMsg));
-			t1.Start();
+			sendThread = new Thread(new ThreadStart(sendMsg));
+			sendThread.Start();
 
-			t2 = new Thread(new ThreadStart(receiveMsg));
-			t2.Start();
+			receiveThread = new Thread(new ThreadStart(receiveMsg));
+			receiveThread.Start();
 		}
 
 		/// <summary>
@@ -522,14 +522,14 @@ namespace udpTest
 		}
 
 		/// <summary>
-		/// Both worker threads are foreground threads stuck in endless loops, and t2 is usually
-		/// blocked in ReceiveFrom. Without Environment.Exit the process would stay alive after the
-		/// window closes.
+		/// Both worker threads are foreground threads stuck in endless loops, and receiveThread is
+		/// usually blocked in ReceiveFrom. Without Environment.Exit the process would stay alive
+		/// after the window closes.
 		/// </summary>
 		void MainFormFormClosing(object sender, FormClosingEventArgs e)
 		{
-			t1.Abort();
-			t2.Abort();
+			sendThread.Abort();
+			receiveThread.Abort();
 
 			// The socket is closed after the threads are aborted, so sendMsg cannot start a new
 			// SendTo on a closed socket.

@@ -11,10 +11,10 @@ namespace udpTest
         /// empty string gives 0. Each digit shifts the total left by one hex place: "1A" is 1*16+10
         /// = 26.
         /// </summary>
-        public static UInt32 HexStringToUint(String hexSting)
+        public static UInt32 HexStringToUint(String hexString)
         {
             UInt32 temp = 0;
-            char[] chars = hexSting.ToCharArray();
+            char[] chars = hexString.ToCharArray();
             for (int n = 0; n < chars.Length; n++)
             {
                 if (chars[n] >= '0' && chars[n] <= '9')
@@ -35,10 +35,10 @@ namespace udpTest
             return temp;
         }
 
-         public static UInt64 HexStringToUlong(String hexSting)
+         public static UInt64 HexStringToUlong(String hexString)
         {
             UInt64 temp = 0;
-            char[] chars = hexSting.ToCharArray();
+            char[] chars = hexString.ToCharArray();
             for (int n = 0; n < chars.Length; n++)
             {
                 if (chars[n] >= '0' && chars[n] <= '9')

@@ -128,8 +128,8 @@ namespace udpTest.Tests
 		{
 			Form.Invoke(new Action(() =>
 			{
-				Get<Thread>("t1").Abort();
-				Get<Thread>("t2").Abort();
+				Get<Thread>("sendThread").Abort();
+				Get<Thread>("receiveThread").Abort();
 				Form.udpSocket.Close();
 			}));
 		}

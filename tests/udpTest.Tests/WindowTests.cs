@@ -30,8 +30,8 @@ namespace udpTest.Tests
 			Assert.Single(tabs.TabPages);
 			Assert.Same(host.Get<TabPage>("tabPage_CANET410"), tabs.TabPages[0]);
 			Assert.Equal(10007, ((IPEndPoint)host.Form.udpSocket.LocalEndPoint).Port);
-			Assert.True(host.Get<Thread>("t1").IsAlive);
-			Assert.True(host.Get<Thread>("t2").IsAlive);
+			Assert.True(host.Get<Thread>("sendThread").IsAlive);
+			Assert.True(host.Get<Thread>("receiveThread").IsAlive);
 		}
 
 		[Fact]
