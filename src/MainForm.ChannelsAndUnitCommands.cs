@@ -302,9 +302,9 @@ namespace udpTest
 			
 			// Port 10006 is reserved for the configuration traffic itself. The early return skips
 			// the duplicate checks, because the box has already been reset to its default 5001.
-			if(port1 == 10006)
+			if(port1 == SEND_PORT)
 			{
-				MessageBox.Show("端口"+10006+"已经被软件配置占用，请输入其他端口","ERROR");
+				MessageBox.Show("端口"+SEND_PORT+"已经被软件配置占用，请输入其他端口","ERROR");
 				textBox_CANET410Chan1LPort.Text = "5001";
 				return;
 			}
@@ -364,9 +364,9 @@ namespace udpTest
 			
 			// Same rules as channel 1: the reserved port resets the box to 5002 and returns before
 			// the duplicate checks.
-			if(port2 == 10006)
+			if(port2 == SEND_PORT)
 			{
-				MessageBox.Show("端口"+10006+"已经被软件配置占用，请输入其他端口","ERROR");
+				MessageBox.Show("端口"+SEND_PORT+"已经被软件配置占用，请输入其他端口","ERROR");
 				textBox_CANET410Chan2LPort.Text = "5002";
 				return;
 			}			
@@ -416,9 +416,9 @@ namespace udpTest
 			}
 			
 			// Same rules as channel 1, with default 5003.
-			if(port3 == 10006)
+			if(port3 == SEND_PORT)
 			{
-				MessageBox.Show("端口"+10006+"已经被软件配置占用，请输入其他端口","ERROR");
+				MessageBox.Show("端口"+SEND_PORT+"已经被软件配置占用，请输入其他端口","ERROR");
 				textBox_CANET410Chan3LPort.Text = "5003";
 				return;
 			}	
@@ -468,9 +468,9 @@ namespace udpTest
 			}
 			
 			// Same rules as channel 1, with default 5004.
-			if(port4 == 10006)
+			if(port4 == SEND_PORT)
 			{
-				MessageBox.Show("端口"+10006+"已经被软件配置占用，请输入其他端口","ERROR");
+				MessageBox.Show("端口"+SEND_PORT+"已经被软件配置占用，请输入其他端口","ERROR");
 				textBox_CANET410Chan4LPort.Text = "5004";
 				return;
 			}
@@ -544,7 +544,7 @@ namespace udpTest
 			sendBuffer[13] = 1;
 			
 			// 帧类型
-			sendBuffer[14] = 1;//搜索帧
+			sendBuffer[14] = COMMAND_SEARCH;//搜索帧
 			
 			// 帧数据
 			sendCount = 15;
@@ -630,7 +630,7 @@ namespace udpTest
 					sendBuffer[13] = 7;
 					
 					// 帧类型
-					sendBuffer[14] = 5;//获取配置参数命令
+					sendBuffer[14] = COMMAND_GET;//获取配置参数命令
 					
 					// 帧数据
 					sendBuffer[15] = (byte)MyTool.HexStringToUint(result[0]);
@@ -693,7 +693,7 @@ namespace udpTest
 					string[] result = str.Split(charSeparators);
 					
 					// 帧类型
-					sendBuffer[14] = 2;//配置命令
+					sendBuffer[14] = COMMAND_CFG;//配置命令
 					
 					// 帧数据
 					sendBuffer[15] = (byte)MyTool.HexStringToUint(result[0]);
@@ -770,7 +770,7 @@ namespace udpTest
 					sendBuffer[13] = 7;
 					
 					// 帧类型
-					sendBuffer[14] = 3;//复位命令
+					sendBuffer[14] = COMMAND_RESET;//复位命令
 					
 					// 帧数据
 					sendBuffer[15] = (byte)MyTool.HexStringToUint(result[0]);

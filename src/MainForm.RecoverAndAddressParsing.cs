@@ -27,7 +27,7 @@ namespace udpTest
 		        	
 					sendBuffer[12] = 0;
 					sendBuffer[13] = 0x07;
-					sendBuffer[14] = 0x04;
+					sendBuffer[14] = COMMAND_RECOVER;
 					sendBuffer[15] = (byte)MyTool.HexStringToUint(mact[0]);
 					sendBuffer[16] = (byte)MyTool.HexStringToUint(mact[1]);
 					sendBuffer[17] = (byte)MyTool.HexStringToUint(mact[2]);

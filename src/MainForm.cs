@@ -336,7 +336,7 @@ namespace udpTest
 		private const ushort RECEIVE_PORT = 10007;
 
 		/// <summary>
-		/// Command codes placed in sendBuffer[11].
+		/// Frame type codes, which each request writes to sendBuffer[14].
 		/// </summary>
 		private const byte COMMAND_SEARCH= 1;
 		private const byte COMMAND_CFG = 2;
@@ -414,9 +414,9 @@ namespace udpTest
 
 			createSendReceiveThread();
 
-			// Every outgoing packet starts with these 11 fixed bytes at indices 0..10, with the
-			// command code at index 11. Only index 11 and the bytes after it should change per
-			// request. Changing any of the first 11 bytes changes every packet sent.
+			// Every outgoing packet starts with these 12 fixed bytes at indices 0..11. Each request
+			// writes the frame length at 12..13, the frame type at 14 and its data after that, and
+			// sets sendCount. Changing any of the first 12 bytes changes every packet sent.
 			sendBuffer[0] = Convert.ToByte('t');
 			sendBuffer[1] = Convert.ToByte('j');
 			sendBuffer[2] = Convert.ToByte('-');
@@ -428,9 +428,7 @@ namespace udpTest
 			sendBuffer[8] = Convert.ToByte('9');
 			sendBuffer[9] = Convert.ToByte('9');
 			sendBuffer[10] = Convert.ToByte('9');
-			// The command byte starts as COMMAND_RESET. Whoever sets sendFlag must write the
-			// intended command here first and set sendCount. For example, a search of header plus
-			// command alone needs sendCount = 12.
+			// Byte 11 is set once here, to COMMAND_RESET's value, and no request changes it.
 			sendBuffer[11] = Convert.ToByte(COMMAND_RESET);
 
 		}
