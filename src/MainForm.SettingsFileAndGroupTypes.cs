@@ -97,7 +97,7 @@ namespace udpTest
 					byte len_hi = inBinaryReader.ReadByte();
 					byte len_lo = inBinaryReader.ReadByte();
 					// Example: header bytes 1 and 44 give len = 300, so 298 settings bytes follow.
-					int len = (int)len_hi * 256 + (int)len_lo;
+					int len = len_hi * 256 + len_lo;
 					// Reads len - 2 bytes because the stored length includes its own two bytes.
 					// receiveBuffer[0] receives the byte at file offset 2. A stored length below 3
 					// reads nothing.

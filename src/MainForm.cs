@@ -410,7 +410,7 @@ namespace udpTest
 
 			// Without SO_BROADCAST, SendTo to IPAddress.Broadcast throws a SocketException, so
 			// this has to be set before the first send request reaches sendMsg.
-			udpSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, (int)1);	//需要广播的socket要先设置这个
+			udpSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);	//需要广播的socket要先设置这个
 
 			createSendReceiveThread();
 
@@ -429,7 +429,7 @@ namespace udpTest
 			sendBuffer[9] = Convert.ToByte('9');
 			sendBuffer[10] = Convert.ToByte('9');
 			// Byte 11 is set once here, to COMMAND_RESET's value, and no request changes it.
-			sendBuffer[11] = Convert.ToByte(COMMAND_RESET);
+			sendBuffer[11] = COMMAND_RESET;
 
 		}
 
@@ -481,7 +481,7 @@ namespace udpTest
 			{
 				// The sender's address is filled in by ReceiveFrom but not kept, so replies from
 				// different devices can only be told apart by their contents.
-				EndPoint Remote = (EndPoint)(new IPEndPoint(IPAddress.Any, 0));
+				EndPoint Remote = new IPEndPoint(IPAddress.Any, 0);
 				// 65536 bytes is more than the largest UDP payload (65507), so ReceiveFrom never
 				// truncates a datagram or throws for size.
 				Byte[] data = new Byte[65536];

@@ -21,15 +21,15 @@ namespace udpTest
                 {
                     // Checked arithmetic throws OverflowException once the value needs more than
                     // 32 bits, instead of wrapping.
-                    temp = checked((UInt32)(temp * 16) + (UInt32)(chars[n] - '0'));
+                    temp = checked(temp * 16 + (UInt32)(chars[n] - '0'));
                 }
                 else if (chars[n] >= 'A' && chars[n] <= 'F')
                 {
-                    temp = checked((UInt32)(temp * 16) + (UInt32)(chars[n] - 'A') + 10);
+                    temp = checked(temp * 16 + (UInt32)(chars[n] - 'A') + 10);
                 }
                 else if (chars[n] >= 'a' && chars[n] <= 'f')
                 {
-                    temp = checked((UInt32)(temp * 16) + (UInt32)(chars[n] - 'a') + 10);
+                    temp = checked(temp * 16 + (UInt32)(chars[n] - 'a') + 10);
                 }
             }
             return temp;
@@ -44,15 +44,15 @@ namespace udpTest
                 if (chars[n] >= '0' && chars[n] <= '9')
                 {
                     // Overflow past 64 bits throws OverflowException here.
-                    temp = checked((UInt64)(temp * 16) + (UInt64)(chars[n] - '0'));
+                    temp = checked(temp * 16 + (UInt64)(chars[n] - '0'));
                 }
                 else if (chars[n] >= 'A' && chars[n] <= 'F')
                 {
-                    temp = checked((UInt64)(temp * 16) + (UInt64)(chars[n] - 'A') + 10);
+                    temp = checked(temp * 16 + (UInt64)(chars[n] - 'A') + 10);
                 }
                 else if (chars[n] >= 'a' && chars[n] <= 'f')
                 {
-                    temp = checked((UInt64)(temp * 16) + (UInt64)(chars[n] - 'a') + 10);
+                    temp = checked(temp * 16 + (UInt64)(chars[n] - 'a') + 10);
                 }
             }
             return temp;
